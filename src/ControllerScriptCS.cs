@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class ControllerScriptCS : MonoBehaviour {
+	public bool ducking;
+
+	public void DisableDucking() {
+		ducking = false;
+	}
+}
